@@ -1,0 +1,11 @@
+namespace Gardalor.Action_
+{
+    /// <summary>
+    /// Где выполняется действие
+    /// </summary>
+    public enum ActionTarget
+    {
+        Server,
+        Client
+    }
+}

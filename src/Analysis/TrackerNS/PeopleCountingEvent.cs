@@ -1,0 +1,32 @@
+using System;
+using System.Runtime.InteropServices;
+using Gardalor.RealTimeFrameProviding;
+
+namespace Gardalor.Analysis.TrackerNS
+{
+    [Serializable, GardalorSerializable, EventSource("3FD6A594-8795-44F9-B1E1-8D53112E518C")]
+    [EventSaveable(EventSaveMode.Special, "PeopleCounting", EventGenerationFrequency.Low)]
+    [EventTreePath("EventTree.Analysers", "Tracker.Plugins.PCCountingPluginName")]
+    [EventLocalizedName("GUI.Report.ReportEvents")]
+    [Guid("2DCFE220-78A3-474B-8AA5-495533F81412")]
+    [EventNotUseInScenarios]
+    [Obsolete("DON'T USE! PeopleCountingEvent need for backward compatibility!")]
+    public class PeopleCountingEvent : RawEvent
+    {
+        [EventFieldSaveableOrScenariesUsable(0, forScenarios: true)]
+        public Guid AlertID;
+        [EventFieldSaveableOrScenariesUsable(1, forScenarios: false)]
+        public long InCount;
+        [EventFieldSaveableOrScenariesUsable(2, forScenarios: false)]
+        public long OutCount;
+        [EventFieldSaveableOrScenariesUsable(3, forScenarios: false)]
+        public DateTime FirstTime;
+        [EventFieldSaveableOrScenariesUsable(4, forScenarios: false)]
+        public DateTime EndTime;
+
+        public TimeSpan DeltaTime
+        {
+            get { return this.EndTime - this.FirstTime; }
+        }
+    }
+}

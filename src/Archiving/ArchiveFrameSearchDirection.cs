@@ -1,0 +1,12 @@
+namespace Gardalor.Archiving
+{
+    /// <summary>
+    /// Направление поиска кадра в архиве
+    /// </summary>
+    public enum ArchiveFrameSearchDirection
+    {
+        Near = 0,
+        Greater,
+        Less
+    }
+}

@@ -1,0 +1,9 @@
+#nullable disable
+namespace Gardalor.CloudProviding;
+
+public interface IBinaryFrame
+{
+    BinaryFrameHeader BinaryFrameHeader { get; }
+    byte[] BinaryFrameData { get; }
+    byte[] ToBytes();
+}

@@ -1,0 +1,13 @@
+namespace Gardalor.Config;
+
+public enum CameraStreamRole
+{
+    [SingleStreamOption]
+    Archive = 1,
+
+    [SingleStreamOption]
+    VideoAnalysis = 2,
+
+    DesktopClient = 3,
+    MobileClient = 4
+}

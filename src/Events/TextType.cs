@@ -1,0 +1,8 @@
+namespace Gardalor.Events;
+
+public enum TextType
+{
+    Common = 0,
+    Color = 1,
+    Bold = 2
+}

@@ -1,0 +1,9 @@
+using System;
+using System.Threading.Tasks;
+
+namespace Gardalor.ExternalSystemSync;
+
+public interface IExternalFaceProviderFactory
+{
+    Task<IExternalFaceProvider> CreateConnectionAsync(string settingsJsonString, Guid synchronizationId);
+}

@@ -1,0 +1,12 @@
+namespace Gardalor.ExternalSystemSync;
+
+public interface IExternalSystemSettingsControl
+{
+    void SetInitialSettings(string settingsJsonString);
+    string GetSettingsJsonString();
+}
+
+public interface IExternalSystemSettingsControlFactory
+{
+    IExternalSystemSettingsControl CreateControl();
+}

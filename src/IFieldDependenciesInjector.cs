@@ -1,0 +1,7 @@
+namespace Gardalor
+{
+    public interface IFieldDependenciesInjector : IService
+    {
+        void InjectDependencies(object sourceObject);
+    }
+}

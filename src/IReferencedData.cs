@@ -1,0 +1,16 @@
+using System;
+
+namespace Gardalor
+{
+    /// <summary>
+    /// Обертка над байтами 
+    /// </summary>
+    public interface IReferencedData : IDisposable
+    {
+        /// <summary>
+        /// Создает копию обертки
+        /// </summary>
+        IReferencedData CreateReferencedCopy();
+    }
+
+}

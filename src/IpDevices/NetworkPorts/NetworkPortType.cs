@@ -1,0 +1,8 @@
+namespace Gardalor.IpDevices.NetworkPorts
+{
+    public enum NetworkPortType
+    {
+        Local,
+        Remote
+    }
+}

@@ -1,0 +1,10 @@
+using System;
+
+namespace Gardalor.RealTimeFrameProviding
+{
+	/// <summary>
+	/// Атрибут для указания того, что выполнению сценария или его действия типа EventProcessorAction из мастера настройки сценариев будет соответствовать разрешение записи переданного события.
+	/// </summary>
+	[AttributeUsage(AttributeTargets.Class, AllowMultiple = false, Inherited = true)]
+	public class EventEnableRecordingByDefault : EventActionByDefault { public EventEnableRecordingByDefault() { } }
+}

@@ -1,0 +1,12 @@
+using Gardalor.Transport;
+
+namespace Gardalor.RealTimeFrameProviding
+{
+    public enum EventGenerationFrequency
+    {
+        High,
+        Middle,
+        Low,
+        MotionFragments
+    }
+}

@@ -1,0 +1,7 @@
+namespace Gardalor.RealTimeFrameProviding
+{
+    public interface IEventProcessorConfigurator
+    {
+        PluginSettings SetSettings(PluginSettings settings);
+    }
+}

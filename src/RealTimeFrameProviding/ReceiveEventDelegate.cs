@@ -1,0 +1,4 @@
+namespace Gardalor.RealTimeFrameProviding
+{
+    public delegate void ReceiveEventDelegate(RawEvent rawEvent);
+}

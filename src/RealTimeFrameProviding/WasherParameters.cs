@@ -1,0 +1,10 @@
+using System;
+
+namespace Gardalor.RealTimeFrameProviding
+{ 
+    [Serializable]
+    [GardalorSerializable]
+    public abstract class  WasherParameters
+    {
+    }
+}

@@ -1,0 +1,10 @@
+using System;
+
+namespace Gardalor
+{
+    [AttributeUsage(AttributeTargets.Field)]
+    public class SingleStreamOptionAttribute : Attribute
+    {
+        public SingleStreamOptionAttribute() {}
+    }
+}
