@@ -64,6 +64,16 @@ namespace Gardalor.Analysis
                 }
             }
         }
+        public void FillMap()
+        {
+            for (int j = 0; j < mapHeight; j++)
+            {
+                for (int i = 0; i < mapWidth; i++)
+                {
+                    map[j, i] = 1;
+                }
+            }
+        }
         protected float minObjHeight;
         /// <summary>
         /// Minimum height of object as part of vertical frame size (for example, if frame has a size 200 pixels, minObjectHeight = 0.1, minimum detected object has 20 pixels)

@@ -41,20 +41,14 @@ namespace GUISDK
                 return map;
             }
 
-            // Width and height are read from value only while map is still null. On later
-            // assignments the clone replaces the grid, but mapWidth and mapHeight keep their
-            // earlier values. A null value throws from GetLength, which the byte[,] constructor
-            // avoids by checking first.
+            // The setter stores a copy of value and takes its width and height, so they follow
+            // every new grid. A null value throws, which the byte[,] constructor avoids by
+            // checking first.
             set
             {
-                if (map == null)
-                {
-                    map = new byte[value.GetLength(0), value.GetLength(1)];
-                    mapWidth = map.GetLength(1);
-                    mapHeight = map.GetLength(0);
-                }
-
                 map = (byte[,])value.Clone();
+                mapWidth = map.GetLength(1);
+                mapHeight = map.GetLength(0);
             } 
         }
 
@@ -76,6 +70,7 @@ namespace GUISDK
             mapHeight = height;
             map = new byte[mapHeight, mapWidth];
             FillMap();
+            Id = Guid.NewGuid();
         }
 
         public ZoneBase(byte[,] map)

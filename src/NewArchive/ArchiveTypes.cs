@@ -1,4 +1,3 @@
-using Gardalor.Transport;
 using System;
 using System.Runtime.CompilerServices;
 
@@ -12,6 +11,7 @@ public enum ArchiveTypes
     None = 0,
     Main = 1,       // Локальный архив ZaltaLix на диске
     Reserved = 2,   // Резервный архив
+    Obsolete = 4,
     SdCards = 8,    // Архив с сд карта (с возможностью пуша с IP-камеры)
     Duplicate = 16  // Дубликат архива, позволяющий писать более производительно
 };

@@ -1,6 +1,5 @@
 using System;
 using Gardalor.NewArchive;
-using Gardalor.Transport;
 
 namespace Gardalor.RealTimeFrameProviding
 {

@@ -1,5 +1,4 @@
 using System;
-using Gardalor.Transport;
 
 namespace Gardalor.RealTimeFrameProviding
 {

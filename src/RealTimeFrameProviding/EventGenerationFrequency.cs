@@ -1,4 +1,3 @@
-using Gardalor.Transport;
 
 namespace Gardalor.RealTimeFrameProviding
 {

@@ -1,6 +1,5 @@
 using System;
 using Gardalor.Events;
-using Gardalor.Rules;
 
 namespace Gardalor.RealTimeFrameProviding
 {

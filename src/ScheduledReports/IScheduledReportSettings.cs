@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Gardalor.Action_;
 using Gardalor.ScheduledReports.Common;
-using Gardalor.Transport;
 
 namespace Gardalor.ScheduledReports;
 

@@ -13,15 +13,15 @@ namespace Gardalor.Analysis.TrackerNS
     [Obsolete("DON'T USE! PeopleCountingEvent need for backward compatibility!")]
     public class PeopleCountingEvent : RawEvent
     {
-        [EventFieldSaveableOrScenariesUsable(0, forScenarios: true)]
+        [EventFieldSaveableOrScenariesUsable(0, indexable: true)]
         public Guid AlertID;
-        [EventFieldSaveableOrScenariesUsable(1, forScenarios: false)]
+        [EventFieldSaveableOrScenariesUsable(1, indexable: false)]
         public long InCount;
-        [EventFieldSaveableOrScenariesUsable(2, forScenarios: false)]
+        [EventFieldSaveableOrScenariesUsable(2, indexable: false)]
         public long OutCount;
-        [EventFieldSaveableOrScenariesUsable(3, forScenarios: false)]
+        [EventFieldSaveableOrScenariesUsable(3, indexable: false)]
         public DateTime FirstTime;
-        [EventFieldSaveableOrScenariesUsable(4, forScenarios: false)]
+        [EventFieldSaveableOrScenariesUsable(4, indexable: false)]
         public DateTime EndTime;
 
         public TimeSpan DeltaTime

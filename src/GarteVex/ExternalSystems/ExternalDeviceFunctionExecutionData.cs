@@ -10,7 +10,7 @@ namespace GarteVex.ExternalSystems
     /// Provides context information when executing external function.
     /// </summary>
     [Serializable]
-    [System.AlarusSerializable]
+    [System.GardalorSerializable]
     public record ExternalDeviceFunctionExecutionData
     {
         /// <summary>

@@ -1,4 +1,3 @@
-using Gardalor.Transport;
 using System;
 using System.Collections.Generic;
 

@@ -1,4 +1,3 @@
-using Gardalor.Transport;
 using System.Drawing;
 
 namespace Gardalor.IpDevices.PTZ;

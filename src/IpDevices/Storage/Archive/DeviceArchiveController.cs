@@ -1,5 +1,4 @@
 using Gardalor.RealTimeFrameProviding;
-using Gardalor.Transport;
 using System;
 using System.Collections.Generic;
 using System.Threading;

@@ -1,0 +1,6 @@
+namespace Gardalor.GUI.Reports
+{
+    public interface IPluginReportSettings
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace GarteVex.Analysis.VideoAnalysts
+{
+    /// <summary>
+    /// Wrapper on the data that arrives to an analyst.
+    /// </summary>
+    public interface IAnalystDataReferenceWrapper
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace GarteVex.Events.Transfer
+{
+    public interface IArchiveEventDtoConverterCreator
+    {
+    }
+}

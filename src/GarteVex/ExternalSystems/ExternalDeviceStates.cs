@@ -1,0 +1,10 @@
+using System;
+
+namespace GarteVex.ExternalSystems
+{
+    [Flags]
+    public enum ExternalDeviceStates
+    {
+        None = 0
+    }
+}

@@ -1,0 +1,13 @@
+namespace GarteVex.ExternalSystems
+{
+    public enum ExternalDeviceType
+    {
+        Unknown,
+        Door,
+        Elevator,
+        AlarmZone,
+        Turnstile,
+        Barrier,
+        Undefined
+    }
+}

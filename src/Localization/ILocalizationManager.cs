@@ -1,0 +1,7 @@
+namespace Localization
+{
+    public interface ILocalizationManager
+    {
+        string Translate(string key);
+    }
+}

@@ -1,0 +1,5 @@
+namespace Gardalor.ScheduledReports;
+
+public enum ScheduledReportType
+{
+}

@@ -1,0 +1,6 @@
+namespace Gardalor.Services
+{
+    public interface IImageCreator
+    {
+    }
+}
