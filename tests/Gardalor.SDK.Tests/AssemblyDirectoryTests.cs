@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Reflection;
 using Gardalor.IpDevices;
 using Xunit;
 
@@ -16,6 +17,20 @@ namespace Gardalor.SDK.Tests
             Assert.Equal(folder, SDKCommon.GetAssemblyDirectory(assembly));
             Assert.Equal(folder, IpDevicesCommon.GetAssemblyDirectory(assembly));
             Assert.True(File.Exists(Path.Combine(folder, "Gardalor.SDK.dll")));
+        }
+
+        [Fact]
+        public void ASpaceInThePathComesBackUnescaped()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "plugin folder " + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            string copy = Path.Combine(folder, "Gardalor.SDK.Tests.dll");
+            File.Copy(new Uri(typeof(AssemblyDirectoryTests).Assembly.CodeBase).LocalPath, copy);
+
+            var plugin = Assembly.LoadFile(copy);
+
+            Assert.Equal(folder, SDKCommon.GetAssemblyDirectory(plugin));
+            Assert.Equal(folder, IpDevicesCommon.GetAssemblyDirectory(plugin));
         }
     }
 }

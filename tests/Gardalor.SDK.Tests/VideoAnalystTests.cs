@@ -3,6 +3,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Windows;
 using Gardalor.Analysis;
+using Gardalor.RealTimeFrameProviding;
 using GarteVex.Analysis.VideoAnalysts;
 using Xunit;
 
@@ -31,6 +32,35 @@ namespace Gardalor.SDK.Tests
             }
         }
 #pragma warning restore 618
+
+        [RequiredBaseAnalyst("86C4DA90-11F3-4EF6-9420-8EAEB1D565A0")]
+        [EventSource("3FD6A594-8795-44F9-B1E1-8D53112E518C")]
+        private class Counter : VideoAnalyst
+        {
+            public override void Initialize(Guid id, IPluginAnalystToolSet analystToolSet, PluginEnvironment pluginEnv) { }
+            public override void Process(ImageData image, MotionMap motionMap, BackgroundImage background) { }
+            public override void Dispose() { }
+        }
+
+        [Fact]
+        public void AnAnalystKeepsTheDefaultsItDoesNotOverride()
+        {
+            var analyst = new Counter();
+
+            Assert.Equal((VAPixelFormat.BGR24, float.MaxValue, TimeSpan.MaxValue), (analyst.PixelFormat, analyst.ExecutionFpsLimit, analyst.MaxTimeBetweenFrames));
+            Assert.Equal((false, false, true), (analyst.NeedBackground, analyst.SupportsPartlyDecodedFrames, analyst.NeedVideoFrames()));
+            Assert.Null(analyst.ProcessCommand(new object()));
+            Assert.Empty(analyst.GetZones(null));
+        }
+
+        [Fact]
+        public void GuidStringAttributesParseTheirIds()
+        {
+            var type = typeof(Counter);
+
+            Assert.Equal(new Guid(SDKCommon.AnalystTrackerId), ((RequiredBaseAnalystAttribute)Attribute.GetCustomAttribute(type, typeof(RequiredBaseAnalystAttribute))).BaseAnalystId);
+            Assert.Equal(new Guid(SDKCommon.AnalystPeopleCounterId), ((EventSourceAttribute)Attribute.GetCustomAttribute(type, typeof(EventSourceAttribute))).SourceId);
+        }
 
         [Fact]
         public void ADependentAnalystRefusesThePlainInitializeAndProcess()
