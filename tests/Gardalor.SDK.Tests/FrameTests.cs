@@ -12,9 +12,7 @@ namespace Gardalor.SDK.Tests
         public void ImageDataDerivesItsStrideAndCopiesDeeply()
         {
             var image = new ImageData(640, 2, DateTime.MinValue);
-#pragma warning disable 618
             var copy = ImageData.GetDeepCopy(image);
-#pragma warning restore 618
 
             image.Data[0] = 9;
 

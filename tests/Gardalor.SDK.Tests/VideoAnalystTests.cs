@@ -18,7 +18,6 @@ namespace Gardalor.SDK.Tests
             public override void Dispose() { }
         }
 
-#pragma warning disable 618
         private class OldPerspective : BasePerspectiveInitialiseSettings
         {
             public override void SetSettings(Size frameSize, Point screenStartPoint1, double screenH1, Point screenStartPoint2, double screenH2)
@@ -31,7 +30,6 @@ namespace Gardalor.SDK.Tests
                 H2 = screenH2 / frameSize.Height;
             }
         }
-#pragma warning restore 618
 
         [RequiredBaseAnalyst("86C4DA90-11F3-4EF6-9420-8EAEB1D565A0")]
         [EventSource("3FD6A594-8795-44F9-B1E1-8D53112E518C")]
