@@ -168,8 +168,8 @@ namespace Gardalor.RealTimeFrameProviding
             set { _onvifSubParameters = value; }
         }
 
-        [OnDeserializing]
-        private void OnDeserializingMethod(StreamingContext context)
+        [OnDeserialized]
+        private void OnDeserializedMethod(StreamingContext context)
         {
             #pragma warning disable SYSLIB0050
             this.compressionRange = new CompressionRangeValues();

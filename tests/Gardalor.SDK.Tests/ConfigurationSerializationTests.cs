@@ -23,6 +23,28 @@ namespace Gardalor.SDK.Tests
             }
         }
 
+        /// <summary>Writes SubStreamParameters as an old version did: the legacy videoResolution, no _videoResoultion.</summary>
+        [Serializable]
+        private class LegacySubStreamParameters : ISerializable
+        {
+            public void GetObjectData(SerializationInfo info, StreamingContext context)
+            {
+                info.SetType(typeof(SubStreamParameters));
+                info.AddValue("streamType", StreamTypes.Main);
+                info.AddValue("streamFormat", VideoStreamFormats.H264);
+                info.AddValue("videoResolution", VideoResolutions.Res720x480);
+                info.AddValue("additionalParams", null, typeof(string));
+                info.AddValue("_onvifSubParameters", null, typeof(OnvifSubParameters));
+                info.AddValue("isUsingCamFrameRateSetting", true);
+                info.AddValue("liveFrameRate", 10);
+                info.AddValue("isUsingCamResolutionSetting", false);
+                info.AddValue("isUsingCamProfileSetting", true);
+                info.AddValue("profile", "");
+                info.AddValue("isUsingCamCompressionSetting", true);
+                info.AddValue("compressionLevel", 5);
+            }
+        }
+
         [Fact]
         public void CameraStreamSettingsComeBackWhole()
         {
@@ -42,6 +64,14 @@ namespace Gardalor.SDK.Tests
             Assert.Equal((StreamTypes.Alternative, VideoStreamFormats.H264, false, "sub"), (parameters.StreamType, parameters.StreamFormat, parameters.IsUsingCamResolutionSetting, parameters.Profile));
             Assert.Equal(new Resolution(1280, 720), parameters.VideoResolution);
             Assert.Equal((0, 10), (parameters.CompressionRange.MinValue, parameters.CompressionRange.MaxValue));
+        }
+
+        [Fact]
+        public void AStreamWithTheLegacyVideoResolutionGetsItsOwnResolution()
+        {
+            var parameters = (SubStreamParameters)Serialization.RoundTrip<object>(new LegacySubStreamParameters());
+
+            Assert.Equal(new Resolution(720, 480), parameters.VideoResolution);
         }
 
         [Fact]
