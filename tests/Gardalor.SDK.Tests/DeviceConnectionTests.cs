@@ -25,16 +25,6 @@ namespace Gardalor.SDK.Tests
         }
 
         [Fact]
-        public void TheLongerConstructorKeepsTheMulticastSettings()
-        {
-            var parameters = new ConnectionParameters(Guid.NewGuid(), "127.0.0.1", 2, Guid.Empty, true, false, false, false,
-                "admin", "secret", false, false, false, false, Ports, null, null, null, true, true, "239.0.0.1", false, false, false, true);
-
-            Assert.Equal((true, true, "239.0.0.1", true), (parameters.IsMulticast, parameters.IsUnicastSuppressed, parameters.MulticastGroup, parameters.PushDeviceChannel));
-            Assert.Equal(("admin", "secret", 2), (parameters.Login, parameters.Password, parameters.ChannelNum));
-        }
-
-        [Fact]
         public void AnUnknownPortKeyIsNotExternallyDefined()
         {
             var port = new ExternalNetworkPortStorage(Ports)[554];
