@@ -106,18 +106,18 @@ namespace Gardalor
 
         public override int GetHashCode()
         {
-            return _items.GetHashCode() * 397 ^ _all.GetHashCode();
+            return _items.Count * 397 ^ _all.GetHashCode();
         }
 
         /// <summary>
-        /// Two All selections are equal. Otherwise the counts and membership decide, ignoring
-        /// order, and duplicates are not tallied: [a, a, b] equals [a, b, b].
+        /// Two All selections are equal, and All equals nothing else. Otherwise the counts and
+        /// membership decide, ignoring order, and duplicates are not tallied: [a, a, b] equals [a, b, b].
         /// </summary>
         private bool Equals(SelectedItems<T> other)
         {
-            if (other.All && All)
+            if (other.All || All)
             {
-                return true;
+                return other.All && All;
             }
             if (other.Items.Count != Items.Count)
             {

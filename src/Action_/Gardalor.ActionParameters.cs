@@ -224,8 +224,7 @@ namespace Gardalor.Action_
 
             foreach (var other in others.Where(IsIntersected))
             {
-                var intervalForRemove = list.FirstOrDefault(interval => interval.IsIntersected(other));
-                if (intervalForRemove != null)
+                foreach (var intervalForRemove in list.Where(interval => interval.IsIntersected(other)).ToList())
                 {
                     // вычисляем пересечения 
                     var intersectionResults = intervalForRemove.Except(other);

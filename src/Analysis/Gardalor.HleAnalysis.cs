@@ -42,6 +42,7 @@ namespace Gardalor.Analysis
                 map = value;
                 mapWidth = map.GetLength(1);
                 mapHeight = map.GetLength(0);
+                pixelMapWidth = 0;
             }
         }
         protected int mapWidth;
@@ -63,6 +64,7 @@ namespace Gardalor.Analysis
                     map[j, i] = 0;
                 }
             }
+            pixelMapWidth = 0;
         }
         public void FillMap()
         {
@@ -73,6 +75,7 @@ namespace Gardalor.Analysis
                     map[j, i] = 1;
                 }
             }
+            pixelMapWidth = 0;
         }
         protected float minObjHeight;
         /// <summary>

@@ -49,6 +49,7 @@ namespace GUISDK
                 map = (byte[,])value.Clone();
                 mapWidth = map.GetLength(1);
                 mapHeight = map.GetLength(0);
+                _pixelMapWidth = 0;
             } 
         }
 
@@ -98,6 +99,7 @@ namespace GUISDK
                     map[i, j] = 0;
                 }
             }
+            _pixelMapWidth = 0;
         }
 
         public void FillMap()
@@ -109,6 +111,7 @@ namespace GUISDK
                     map[i, j] = 1;
                 }
             }
+            _pixelMapWidth = 0;
         }
 
         /// <summary>
@@ -133,9 +136,8 @@ namespace GUISDK
 
         public void InitPixelMap(int pixelsWidth, int pixelsHeight)
         {
-            // The mask is rebuilt only when the size changes. A second call with the same size
-            // keeps the old mask even if map was edited since, and a first call with 0 by 0 leaves
-            // pixelMap null.
+            // The mask is rebuilt when the size changes, or when Map, ClearMap or FillMap has reset
+            // _pixelMapWidth since. A first call with 0 by 0 leaves pixelMap null.
             if (pixelsWidth != _pixelMapWidth || pixelsHeight != _pixelMapHeight)
             {
                 pixelMap = new byte[pixelsHeight, pixelsWidth];

@@ -63,13 +63,16 @@ namespace GUISDK
         }
 
         /// <summary>
-        /// Serializers that call OnDeserialized replace the Id with a new Guid, so a restored
-        /// polygon does not keep its saved Id.
+        /// A restored polygon keeps its saved Id; one saved without an Id gets a new Guid from
+        /// serializers that call OnDeserialized.
         /// </summary>
         [OnDeserialized]
         private void OnDeserializedMethod(StreamingContext context)
         {
-            Id = Guid.NewGuid();
+            if (Id == Guid.Empty)
+            {
+                Id = Guid.NewGuid();
+            }
         }
     }
 }

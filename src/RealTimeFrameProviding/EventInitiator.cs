@@ -39,7 +39,7 @@ namespace Gardalor.RealTimeFrameProviding
 		/// <param name="other">Инициатор для сравнения</param>
 		public virtual bool Equals(EventInitiator other)
 		{
-			return EventInitiatorType.Equals(other.EventInitiatorType) && EventInitiatorId.Equals(other.EventInitiatorId);
+			return other != null && EventInitiatorType.Equals(other.EventInitiatorType) && EventInitiatorId.Equals(other.EventInitiatorId);
 		}
 	}
 }

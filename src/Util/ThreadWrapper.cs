@@ -200,10 +200,10 @@ namespace Gardalor.Util
             if (!_thread.IsAlive) return;
 
             // Interrupt raises ThreadInterruptedException in a worker that is blocked in a wait,
-            // sleep or join, or the next time it blocks. The token is cancelled right after, so a
+            // sleep or join, or the next time it blocks. The token is cancelled first, so a
             // worker that catches the exception and then polls its token finds the stop request.
-            _thread.Interrupt();
             _cancellationTokenSource.Cancel();
+            _thread.Interrupt();
         }
 
         public void Stop()
@@ -232,12 +232,12 @@ namespace Gardalor.Util
                 try
                 {
                     // If the calling thread is interrupted during the wait, the exception is
-                    // caught and execution falls through to return true.
+                    // caught and the result says whether the worker has ended by then.
                     return _thread.Join(timeoutMs);
                 }
                 catch (ThreadInterruptedException)
                 {
-                    //nothing
+                    return !_thread.IsAlive;
                 }
             }
 

@@ -36,6 +36,8 @@ namespace Gardalor.SDK.Tests
             Assert.Equal(SelectedItems<int>.CreateSelective(new[] { 2, 1 }), selective);
             Assert.NotEqual(SelectedItems<int>.CreateSelective(new[] { 1, 3 }), selective);
             Assert.NotEqual(SelectedItems<int>.CreateSelective(new[] { 1 }), selective);
+            Assert.NotEqual(all, nothing);
+            Assert.Single(new HashSet<SelectedItems<int>> { selective, SelectedItems<int>.CreateSelective(new[] { 2, 1 }) });
         }
 
         [Fact]

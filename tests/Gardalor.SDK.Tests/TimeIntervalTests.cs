@@ -69,6 +69,10 @@ namespace Gardalor.SDK.Tests
             var pieces = Hours(8, 18).Except(new[] { Hours(9, 10), Hours(12, 13), Hours(20, 21) }).OrderBy(i => i.TimeFrom);
 
             Assert.Equal(new[] { Day.AddHours(8), Day.AddHours(10).AddTicks(1), Day.AddHours(13).AddTicks(1) }, pieces.Select(p => p.TimeFrom));
+
+            var overlapping = Hours(8, 18).Except(new[] { Hours(10, 12), Hours(9, 13) }).OrderBy(i => i.TimeFrom);
+
+            Assert.Equal(new[] { new TimeInterval(Day.AddHours(8), Day.AddHours(9).AddTicks(-1)), new TimeInterval(Day.AddHours(13).AddTicks(1), Day.AddHours(18)) }, overlapping);
         }
 
         [Fact]

@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using System.Windows;
 using GUISDK;
@@ -16,6 +17,10 @@ namespace Gardalor.SDK.Tests
             Assert.Equal((40, 30), (zone.MapWidth, zone.MapHeight));
             Assert.All(zone.pixelMap.Cast<byte>(), cell => Assert.Equal(1, cell));
             Assert.Equal(new Rect(0, 0, 1, 1), zone.GetBoundingRectRel());
+
+            zone.ClearMap();
+            zone.InitPixelMap(80, 60);
+            Assert.All(zone.pixelMap.Cast<byte>(), cell => Assert.Equal(0, cell));
         }
 
         [Fact]
@@ -82,15 +87,16 @@ namespace Gardalor.SDK.Tests
         }
 
         [Fact]
-        public void APolygonGetsANewIdAfterDeserialization()
+        public void APolygonKeepsItsIdAfterDeserializationAndOneWithoutAnIdGetsANewOne()
         {
             var polygon = new ZonePolygon("entry");
 
             var restored = Serialization.RoundTrip(polygon);
 
-            Assert.NotEqual(polygon.Id, restored.Id);
+            Assert.Equal(polygon.Id, restored.Id);
             Assert.Equal("entry", restored.Name);
             Assert.Equal(polygon.Points, restored.Points);
+            Assert.NotEqual(Guid.Empty, Serialization.RoundTrip(new ZonePolygon()).Id);
         }
     }
 }
