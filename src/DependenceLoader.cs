@@ -32,15 +32,15 @@ namespace Gardalor
         {
             // A failure to load the DLL or to find the export returns false with no further
             // detail. The library is never freed, so it stays loaded in the process.
-            System.IntPtr lhwndMsg = LoadLibrary(Path.Combine(_assemblyDirectory, filename));
-            if (lhwndMsg == System.IntPtr.Zero)
+            System.IntPtr hModule = LoadLibrary(Path.Combine(_assemblyDirectory, filename));
+            if (hModule == System.IntPtr.Zero)
                 return false;
 
-            System.IntPtr pResultAddress = GetProcAddress(lhwndMsg, "DllRegisterServer");
-            if (pResultAddress == System.IntPtr.Zero)
+            System.IntPtr pDllRegisterServer = GetProcAddress(hModule, "DllRegisterServer");
+            if (pDllRegisterServer == System.IntPtr.Zero)
                 return false;
 
-            var method = (DllRegUnRegAPI)Marshal.GetDelegateForFunctionPointer(pResultAddress, typeof(DllRegUnRegAPI));
+            var method = (DllRegUnRegAPI)Marshal.GetDelegateForFunctionPointer(pDllRegisterServer, typeof(DllRegUnRegAPI));
             var result = method();
 
             // DllRegisterServer returns an HRESULT. Only 0 (S_OK) counts as success, so other

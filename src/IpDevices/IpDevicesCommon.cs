@@ -13,10 +13,10 @@ namespace Gardalor.IpDevices
     {
         public static string GetAssemblyDirectory(Assembly assembly)
         {
-            var uril = new UriBuilder(assembly.CodeBase);
+            var uri = new UriBuilder(assembly.CodeBase);
             // Unescaping turns sequences such as %20 back into spaces before the file name is
             // stripped from the path.
-            return Path.GetDirectoryName(Uri.UnescapeDataString(uril.Path));
+            return Path.GetDirectoryName(Uri.UnescapeDataString(uri.Path));
         }
 
         public static volatile bool SystemStarted = true;

@@ -43,12 +43,12 @@ namespace GarteVex.ExternalSystems
 
         public Guid Convert(ExternalDeviceType externalDeviceType)
         {
-            if (!_typesToIdMap.TryGetValue(externalDeviceType, out var externalDeviceTid))
+            if (!_typesToIdMap.TryGetValue(externalDeviceType, out var externalDeviceTypeId))
             {
                 throw new ArgumentOutOfRangeException(nameof(externalDeviceType));
             }
 
-            return externalDeviceTid;
+            return externalDeviceTypeId;
         }
 
         public ExternalDeviceType ConvertBack(Guid externalDeviceTypeId)
