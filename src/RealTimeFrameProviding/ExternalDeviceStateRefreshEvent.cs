@@ -12,7 +12,7 @@ namespace Gardalor.RealTimeFrameProviding
 	{
 		private readonly Guid _deviceId;
 		[NonSerialized]
-		public static readonly Guid AnyDeviceId  = new Guid("00000000-0000-0000-0000-000000000000");
+		public static readonly Guid AnyDeviceId  = Guid.Empty;
 
 		public ExternalDeviceStateRefreshEvent(Guid deviceId)
 		{

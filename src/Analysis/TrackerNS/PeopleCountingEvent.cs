@@ -4,7 +4,7 @@ using Gardalor.RealTimeFrameProviding;
 
 namespace Gardalor.Analysis.TrackerNS
 {
-    [Serializable, GardalorSerializable, EventSource("3FD6A594-8795-44F9-B1E1-8D53112E518C")]
+    [Serializable, GardalorSerializable, EventSource(SDKCommon.AnalystPeopleCounterId)]
     [EventSaveable(EventSaveMode.Special, "PeopleCounting", EventGenerationFrequency.Low)]
     [EventTreePath("EventTree.Analysers", "Tracker.Plugins.PCCountingPluginName")]
     [EventLocalizedName("GUI.Report.ReportEvents")]
