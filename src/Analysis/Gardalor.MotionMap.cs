@@ -226,8 +226,8 @@ namespace Gardalor.Analysis
             if (Response.IsEmpty)
                 return
                     new System.Windows.Rect(
-                    (double)MinX / (double)mapWidth, (double)MinY / (double)mapHeight,
-                    (double)(MaxX - MinX + 1) / (double)mapWidth, (double)(MaxY - MinY + 1) / (double)mapHeight);
+                    (double)MinX / mapWidth, (double)MinY / mapHeight,
+                    (double)(MaxX - MinX + 1) / mapWidth, (double)(MaxY - MinY + 1) / mapHeight);
             else
                 return Response;
         }
@@ -300,8 +300,7 @@ namespace Gardalor.Analysis
                                 writer.Write(serializedIndex, 0, serializedIndex.Length);
                             }
                             ms.Flush();
-                            var t = ms.ToArray();
-                            return t;
+                            return ms.ToArray();
 
                         }
                     }
